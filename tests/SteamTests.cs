@@ -8,9 +8,8 @@ public class SteamTests : IDisposable
 	[Fact]
 	public void SteamClientConnectsRestartsAndDisposes()
 	{
-		GameObject gameObject = new GameObject();
-		SteamClient steamClient = gameObject.AddComponent<SteamClient>();
-		gameObject.SendMessage("Start");
+		SteamClient steamClient = SteamTests.Start(new GameObject());
+		GameObject gameObject = steamClient.gameObject;
 		Client first = Client.Instance;
 		Assert.Same(steamClient.client, first);
 		Assert.Equal(480U, first.AppId);

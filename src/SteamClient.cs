@@ -5,22 +5,14 @@ public class SteamClient : MonoBehaviour
 {
 	private void Start()
 	{
-		Client client = this.client;
-		if (client != null)
-		{
-			client.Dispose();
-		}
+		this.client?.Dispose();
 		this.client = null;
 		this.client = new Client(this.AppId);
 	}
 
 	private void Update()
 	{
-		Client client = this.client;
-		if (client != null)
-		{
-			client.Update();
-		}
+		this.client?.Update();
 		if (this.client == null)
 		{
 			this.Start();
@@ -29,11 +21,7 @@ public class SteamClient : MonoBehaviour
 
 	private void OnDestroy()
 	{
-		Client client = this.client;
-		if (client != null)
-		{
-			client.Dispose();
-		}
+		this.client?.Dispose();
 		this.client = null;
 	}
 

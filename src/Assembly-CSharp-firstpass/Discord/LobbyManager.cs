@@ -115,8 +115,7 @@ namespace Discord
 			get
 			{
 				byte* objectAddress = (byte*)IL2CPP.Il2CppObjectBaseToPtrNotNull(this).ToPointer();
-				IntPtr fieldAddress = (IntPtr)(objectAddress + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MethodsPtr));
-				return *(IntPtr*)fieldAddress;
+				return *(IntPtr*)(objectAddress + (int)IL2CPP.il2cpp_field_get_offset(NativeFieldInfoPtr_MethodsPtr));
 			}
 			set
 			{

@@ -1,7 +1,7 @@
 using Facepunch.Steamworks;
 using UnityEngine;
 
-public partial class SteamAvatar : MonoBehaviour
+public class SteamAvatar : MonoBehaviour
 {
 	private void Start()
 	{

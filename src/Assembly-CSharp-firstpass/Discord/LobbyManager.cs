@@ -3,7 +3,7 @@ using UnhollowerBaseLib;
 
 namespace Discord
 {
-	public partial class LobbyManager : Il2CppSystem.Object
+	public class LobbyManager : Il2CppSystem.Object
 	{
 		static LobbyManager()
 		{
